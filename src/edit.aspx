@@ -1,4 +1,4 @@
-<%@ Page Language="VB" AutoEventWireup="false" CodeFile="edit.aspx.vb" Inherits="admin_passwordresetportal_verificationpolicies_edit" ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" %>
+<%@ Page Language="VB" AutoEventWireup="false" CodeFile="edit.aspx.vb" Inherits="admin_passwordresetportal_verificationpolicies_edit" CodeFileBaseClass="ValidateRequestModePage" ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 
 <!DOCTYPE html>
@@ -95,24 +95,31 @@
                         
                                             &nbsp;&nbsp;&nbsp;&nbsp;Server IP Address&nbsp;:&nbsp;
                                             <asp:TextBox ID="RADIUSServerIP" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" Width="400px" Text="" /> <strong style="color: red; font-size: 8px;">*Required</strong>
+                                            <asp:RequiredFieldValidator ID="RADIUSServerIPRequired" runat="server" ControlToValidate="RADIUSServerIP" ErrorMessage="RADIUS Server IP Address is required." Display="None" />
                         <br />
                                             &nbsp;&nbsp;&nbsp;&nbsp;Server Port&nbsp;:&nbsp;
                                             <asp:TextBox ID="RADIUSServerPort" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" Width="400px" Text="" /> <strong style="color: red; font-size: 8px;">*Required</strong>
+                                            <asp:RequiredFieldValidator ID="RADIUSServerPortRequired" runat="server" ControlToValidate="RADIUSServerPort" ErrorMessage="RADIUS Server Port is required." Display="None" />
                         <br />
                                             &nbsp;&nbsp;&nbsp;&nbsp;Shared Secret&nbsp;:&nbsp;
                                             <asp:TextBox ID="RADIUSSecret" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" Width="400px" Text="" /> <strong style="color: red; font-size: 8px;">*Required</strong>
+                                            <asp:RequiredFieldValidator ID="RADIUSSecretRequired" runat="server" ControlToValidate="RADIUSSecret" ErrorMessage="RADIUS Shared Secret is required." Display="None" />
                         <br />
                                             &nbsp;&nbsp;&nbsp;&nbsp;Socket Retries&nbsp;:&nbsp;
                                             <asp:TextBox ID="RADIUSRetries" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" Width="400px" Text="" /> <strong style="color: red; font-size: 8px;">*Required</strong>
+                                            <asp:RequiredFieldValidator ID="RADIUSRetriesRequired" runat="server" ControlToValidate="RADIUSRetries" ErrorMessage="RADIUS Socket Retries is required." Display="None" />
                         <br />
                                             &nbsp;&nbsp;&nbsp;&nbsp;Send Timeout (msecs)&nbsp;:&nbsp;
                                             <asp:TextBox ID="RADIUSSendTimeout" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" Width="400px" Text="" /> <strong style="color: red; font-size: 8px;">*Required</strong>
+                                            <asp:RequiredFieldValidator ID="RADIUSSendTimeoutRequired" runat="server" ControlToValidate="RADIUSSendTimeout" ErrorMessage="RADIUS Send Timeout is required." Display="None" />
                         <br />
                                             &nbsp;&nbsp;&nbsp;&nbsp;Receive Timeout (msecs)&nbsp;:&nbsp;
                                             <asp:TextBox ID="RADIUSReceiveTimeout" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" Width="400px" Text="" /> <strong style="color: red; font-size: 8px;">*Required</strong>
+                                            <asp:RequiredFieldValidator ID="RADIUSReceiveTimeoutRequired" runat="server" ControlToValidate="RADIUSReceiveTimeout" ErrorMessage="RADIUS Receive Timeout is required." Display="None" />
                         <br />
                                             &nbsp;&nbsp;&nbsp;&nbsp;IP TTL&nbsp;:&nbsp;
                                             <asp:TextBox ID="RADIUSTTL" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" Width="400px" Text="" /> <strong style="color: red; font-size: 8px;">*Required</strong>
+                                            <asp:RequiredFieldValidator ID="RADIUSTTLRequired" runat="server" ControlToValidate="RADIUSTTL" ErrorMessage="RADIUS IP TTL is required." Display="None" />
                         <br />
                                             
                         </div>
@@ -125,6 +132,7 @@
                         <hr style="border: none; border-bottom: 1px solid #666666; width: 850px; padding-bottom: 7px;">
                                             &nbsp;&nbsp;&nbsp;&nbsp;Administrator URL&nbsp;:&nbsp;
                                             <asp:TextBox ID="AuthAnvilURL" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" Width="300px" Text="" /> <strong style="color: red; font-size: 8px;">*Required</strong>
+                                            <asp:RequiredFieldValidator ID="AuthAnvilURLRequired" runat="server" ControlToValidate="AuthAnvilURL" ErrorMessage="AuthAnvil Administrator URL is required." Display="None" />
                                             <br />
                                             &nbsp;&nbsp;&nbsp;&nbsp;Site ID&nbsp;:&nbsp;
                                             <asp:TextBox ID="AuthAnvilSiteID" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" Width="300px" Text="" />
@@ -147,6 +155,7 @@
                                             &nbsp;&nbsp;&nbsp;&nbsp;Integration Key&nbsp;:&nbsp;
                                             <asp:TextBox ID="DuoIntegrationKey" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" 
                                                 Width="300px" Text="" /> <strong style="color: red; font-size: 8px;">*Required</strong>
+                                                <asp:RequiredFieldValidator ID="DuoIntegrationKeyRequired" runat="server" ControlToValidate="DuoIntegrationKey" ErrorMessage="Duo Integration Key is required." Display="None" />
                                             <br />
                                             &nbsp;&nbsp;&nbsp;&nbsp;Secret Key&nbsp;:&nbsp;
                                             <asp:TextBox ID="DuoSecretKey" ApplyStyleSheetSkin="true" MaxLength="100" Width="300px" TextMode="Password" Text=""
@@ -154,9 +163,11 @@
                                                 <asp:ImageButton ID="ToggleDuoSecretKeyButton" runat="server" ImageUrl="~/images/zoomin.png" 
                                                     ApplyStyleSheetSkin="true" ImageAlign="AbsMiddle" ToolTip="Click to toggle visibility" CausesValidation="false" />
                                                 <strong style="color: red; font-size: 8px;">*Required</strong>
+                                                <asp:RequiredFieldValidator ID="DuoSecretKeyRequired" runat="server" ControlToValidate="DuoSecretKey" ErrorMessage="Duo Secret Key is required." Display="None" />
                                             <br />
                                             &nbsp;&nbsp;&nbsp;&nbsp;API Hostname&nbsp;:&nbsp;
                                             <asp:TextBox ID="DuoAPIHostName" runat="server" ApplyStyleSheetSkin="true" MaxLength="100" Width="300px" Text="" /> <strong style="color: red; font-size: 8px;">*Required</strong>
+                                            <asp:RequiredFieldValidator ID="DuoAPIHostNameRequired" runat="server" ControlToValidate="DuoAPIHostName" ErrorMessage="Duo API Hostname is required." Display="None" />
                                         
             </td>
                        
@@ -270,6 +281,7 @@
                                                         </td>
                                                         <td style="height: 25px;">
                                                             <asp:TextBox ID="EnrollmentSubject1" ApplyStyleSheetSkin="true" Width="775px" MaxLength="100" runat="server" />
+                                                            <asp:RequiredFieldValidator ID="EnrollmentSubject1Required" runat="server" ControlToValidate="EnrollmentSubject1" ErrorMessage="Enrollment Email 1 Subject is required." Display="None" />
                                                             <br />
                                                             <telerik:RadEditor ID="EnrollmentEmail1" ApplyStyleSheetSkin="true" runat="server" Skin="Metro"
                                                                 Width="845px" Height="500px" ToolbarMode="RibbonBar" NewLineMode="Br"
@@ -290,6 +302,7 @@
                                                         </td>
                                                         <td style="height: 25px;">
                                                             <asp:TextBox ID="EnrollmentSubject2" ApplyStyleSheetSkin="true" Width="775px" MaxLength="100" runat="server" />
+                                                            <asp:RequiredFieldValidator ID="EnrollmentSubject2Required" runat="server" ControlToValidate="EnrollmentSubject2" ErrorMessage="Enrollment Email 2 Subject is required." Display="None" />
                                                             <br />
                                                             <telerik:RadEditor ID="EnrollmentEmail2" ApplyStyleSheetSkin="true" runat="server" Skin="Metro"
                                                                 Width="845px" Height="500px" ToolbarMode="RibbonBar" NewLineMode="Br"
@@ -310,6 +323,7 @@
                                                         </td>
                                                         <td style="height: 25px;">
                                                             <asp:TextBox ID="EnrollmentSubject3" ApplyStyleSheetSkin="true" Width="775px" MaxLength="100" runat="server" />
+                                                            <asp:RequiredFieldValidator ID="EnrollmentSubject3Required" runat="server" ControlToValidate="EnrollmentSubject3" ErrorMessage="Enrollment Email 3 Subject is required." Display="None" />
                                                             <br />
                                                             <telerik:RadEditor ID="EnrollmentEmail3" ApplyStyleSheetSkin="true" runat="server" Skin="Metro"
                                                                 Width="845px" Height="500px" ToolbarMode="RibbonBar" NewLineMode="Br"
