@@ -27,7 +27,7 @@ serve() {
 daemon off;
 user www-data;
 pid $conf/nginx.pid;
-error_log stderr;
+error_log stderr crit;
 events {}
 http {
     access_log off;
