@@ -3,7 +3,6 @@ Imports System.Data
 Imports System.Web.UI
 Imports System.Web.UI.HtmlControls
 Imports System.Web.UI.WebControls
-Imports Microsoft.VisualBasic
 Imports Telerik.Web.UI
 
 Partial Class admin_passwordresetportal_verificationpolicies_edit
@@ -16,7 +15,10 @@ Partial Class admin_passwordresetportal_verificationpolicies_edit
         End Get
     End Property
 
-    Private Function FindPolicy(policies As DataSet) As DataRow
+    ' Reads the store and finds the record of the policy that the page edits.
+    Private Function ReadPolicy() As DataRow
+        Dim policies As New DataSet()
+        policies.ReadXml(PoliciesFile)
         For Each policy As DataRow In policies.Tables("Policy").Rows
             If policy("PolicyName").ToString() = PolicyName.Text Then Return policy
         Next
@@ -38,9 +40,7 @@ Partial Class admin_passwordresetportal_verificationpolicies_edit
 
     ' Fills every field from the stored policy and shows only the section of its verification method.
     Private Sub ShowPolicy()
-        Dim policies As New DataSet()
-        policies.ReadXml(PoliciesFile)
-        Dim policy As DataRow = FindPolicy(policies)
+        Dim policy As DataRow = ReadPolicy()
         For Each column As DataColumn In policy.Table.Columns
             Dim field As Control = FindControl(column.ColumnName)
             If TypeOf field Is TextBox Then CType(field, TextBox).Text = policy(column).ToString()
@@ -55,9 +55,7 @@ Partial Class admin_passwordresetportal_verificationpolicies_edit
 
     Private Sub SaveButton_Click(sender As Object, e As EventArgs)
         If Not IsValid Then Return
-        Dim policies As New DataSet()
-        policies.ReadXml(PoliciesFile)
-        Dim policy As DataRow = FindPolicy(policies)
+        Dim policy As DataRow = ReadPolicy()
         ' The fields of the sections that are not shown keep their stored values.
         For Each column As DataColumn In policy.Table.Columns
             Dim field As Control = FindControl(column.ColumnName)
@@ -66,7 +64,7 @@ Partial Class admin_passwordresetportal_verificationpolicies_edit
             If TypeOf field Is RadComboBox Then policy(column) = CType(field, RadComboBox).SelectedValue
             If TypeOf field Is RadEditor Then policy(column) = CType(field, RadEditor).Content
         Next
-        policies.WriteXml(PoliciesFile)
+        policy.Table.DataSet.WriteXml(PoliciesFile)
         ShowPolicy()
     End Sub
 
