@@ -1,8 +1,8 @@
 ' Stand-in for Telerik's UI for ASP.NET AJAX controls: only the classes and members that edit.aspx
 ' and its code file use, written from those callers. Every postback is a full page postback.
+Imports Microsoft.VisualBasic
 Imports System.Collections.Generic
 Imports System.Collections.Specialized
-Imports Microsoft.VisualBasic
 Imports System.Linq
 Imports System.Web.UI
 Imports System.Web.UI.WebControls
