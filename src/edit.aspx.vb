@@ -1,5 +1,6 @@
 Imports System
 Imports System.Data
+Imports System.Web
 Imports System.Web.UI
 Imports System.Web.UI.HtmlControls
 Imports System.Web.UI.WebControls
@@ -15,14 +16,14 @@ Partial Class admin_passwordresetportal_verificationpolicies_edit
         End Get
     End Property
 
-    ' Reads the store and finds the record of the policy that the page edits.
+    ' Reads the store and finds the record of the policy that the page edits; a name the store does not hold is not found.
     Private Function ReadPolicy() As DataRow
         Dim policies As New DataSet()
         policies.ReadXml(PoliciesFile)
         For Each policy As DataRow In policies.Tables("Policy").Rows
             If policy("PolicyName").ToString() = PolicyName.Text Then Return policy
         Next
-        Return Nothing
+        Throw New HttpException(404, "The policy '" & PolicyName.Text & "' was not found.")
     End Function
 
     Protected Sub Page_Init(sender As Object, e As EventArgs) Handles Me.Init

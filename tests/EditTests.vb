@@ -91,6 +91,7 @@ Public Class EditTests
         Assert.Equal("30", Field(page, "TOTPDefaultTimeStep"))
         Assert.Equal("Reminder: please enroll for password reset", Field(page, "EnrollmentSubject2"))
         Assert.Contains("&lt;p&gt;Please enroll for password reset today.&lt;/p&gt;</textarea>", page)
+        Assert.Contains("The policy &#39;Missing&#39; was not found.", Client.GetAsync(Site & "edit.aspx?PolicyName=Missing").Result.Content.ReadAsStringAsync().Result)
     End Sub
 
     <Fact>
